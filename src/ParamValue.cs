@@ -45,10 +45,7 @@ namespace Intel.DAL.Services.RegBus
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Hashing by object identity while Equals compares values means two equal instances
-            // usually hash differently, so hash-based collections will not treat them as the same
-            // key.
-            return base.GetHashCode();
+            return HashCode.Combine(ValueRead, ValueWrite);
         }
 
         /// <summary>

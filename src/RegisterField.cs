@@ -64,9 +64,7 @@ namespace Intel.DAL.Services.RegBus
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Hashing by object identity while Equals compares all five members means value-equal
-            // fields usually hash differently in dictionaries or sets.
-            return base.GetHashCode();
+            return HashCode.Combine(strFieldName, Indices, Offset, FieldsVal, Description);
         }
 
         /// <summary>
@@ -75,9 +73,7 @@ namespace Intel.DAL.Services.RegBus
         /// <returns>Pretty-formatted string version of the instance</returns>
         public override string ToString()
         {
-            // A null strFieldName concatenates as an empty string rather than "null", unlike the
-            // other members.
-            return "strFieldName=" + (strFieldName!=null? strFieldName : null) +
+            return "strFieldName=" + (strFieldName!=null? strFieldName : "null") +
                    ", Indices=" + (Indices != null ? Indices.ToString() : "null") +
                    ", Offset=" + Offset.ToString() +
                    ", FieldsVal=" + (FieldsVal != null ? FieldsVal.ToString() : "null") +
