@@ -21,7 +21,7 @@ namespace Intel.DAL.Services.RegBus
         public string strActionType { get; set; }
         public string strMethodParameter { get; set; }
         /// <summary>
-        /// bdBase is the base value for this step as BitData; the shown code sets no default.
+        /// bdBase is the base value for this step as BitData; it has no default.
         /// </summary>
         public BitData bdBase { get; set; }
         public bool bNoop { get; set; }
